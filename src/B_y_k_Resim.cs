@@ -52,7 +52,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 {
                     // The path is relative to the working directory; a missing or unreadable file
                     // is ignored so the window still opens.
-                    resimonizle.Image = Image.FromFile("Personel Resimleri\\" + row["resim"].ToString());
+                    resimonizle.Image = Image.FromFile(System.IO.Path.Combine("Personel Resimleri", row["resim"].ToString()));
                 }
                 catch
                 { }

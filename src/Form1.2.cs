@@ -81,11 +81,11 @@ namespace Personel_Giriş_Çıkış_Takibi
                     giriscihazid = dr["giriscihazid"].ToString();
                     cikiscihazid = dr["cikiscihazid"].ToString();
                     sifrelisistem = dr["sifrelisistem"].ToString();
-                    // The password panel is only changed while girisdurumu is "evet"; otherwise it
-                    // is left as it is.
+                    // With the password system on, the panel shows until somebody has logged in;
+                    // with it off, a logged-in user's panel is hidden.
                     if (sifrelisistem == "Checked")
                     {
-                        if (girisdurumu == "evet")
+                        if (girisdurumu == "")
                         {
                             sifrepanel.Visible = true;
                         }

@@ -109,6 +109,9 @@ namespace Personel_Giriş_Çıkış_Takibi
         private System.Windows.Forms.TextBox girissifre;
         private System.Windows.Forms.PictureBox pictureBox23;
 
+        public static string aktivasyonturu = "demo";
+        public static string secilikart = "";
+
         public string personelincihazidisi = "";
 
         public string personelidbaslangic = "";
