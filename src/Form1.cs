@@ -656,10 +656,11 @@ namespace Personel_Giriş_Çıkış_Takibi
 
         private void sadeceayrilan_CheckedChanged(object sender, EventArgs e)
         {
-            // Unlike the other two handlers, this one clears the other boxes even when the box is
-            // being unchecked, so unchecking it leaves nothing selected.
-            tumpersonel.Checked = false;
-            sadececalisan.Checked = false;
+            if (sadeceayrilan.Checked == true)
+            {
+                tumpersonel.Checked = false;
+                sadececalisan.Checked = false;
+            }
         }
 
         private void pictureBox14_Click(object sender, EventArgs e)

@@ -22,8 +22,6 @@ namespace Personel_Giriş_Çıkış_Takibi
 
         private void Giriş_Çıkış_Raporları_Load(object sender, EventArgs e)
         {
-            secilihareket = "";
-            personelincihazidisi = "";
             try
             {
                 SqlCeConnection baglanti = new SqlCeConnection("Data Source=veriler.sdf;Encrypt Database=True;Password=<db-password>;Persist Security Info=False;");
@@ -68,6 +66,8 @@ namespace Personel_Giriş_Çıkış_Takibi
                 }
                 DataSet ds = new DataSet();
                 da.Fill(ds, "giriscikislar");
+                // The selection is cleared with the list; the first row listed selects itself.
+                secilihareket = "";
                 hareketlistesi.Rows.Clear();
                 foreach (DataRow dr in ds.Tables["giriscikislar"].Rows)
                 {
