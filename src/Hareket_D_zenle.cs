@@ -66,16 +66,16 @@ namespace Personel_Giriş_Çıkış_Takibi
                     if (w["giristarih"].ToString() == "")
                     {
                         giris.Checked = false;
-                        tarih.Text = w["cikistarih"].ToString();
+                        tarih.Value = DateTime.Parse(w["cikistarih"].ToString());
                     }
                     if (w["cikistarih"].ToString() == "")
                     {
                         cikis.Checked = false;
-                        tarih.Text = w["giristarih"].ToString();
+                        tarih.Value = DateTime.Parse(w["giristarih"].ToString());
                     }
                     if (w["cikistarih"].ToString() != "" && w["giristarih"].ToString() != "")
                     {
-                        tarih.Text = w["giristarih"].ToString();
+                        tarih.Value = DateTime.Parse(w["giristarih"].ToString());
                     }
                     girissaat.Text = w["girissaat"].ToString();
 
