@@ -121,4 +121,28 @@ public class AktarimTestleri : Ortam
         Assert.False(zamanlayici.Enabled);
         Assert.True(Al<Button>(form, "btseciliolaniindir").Enabled);
     }
+
+    [Fact]
+    public void Aktarim_programi_calistirilir_bulunamazsa_yolu_sorulur()
+    {
+        File.WriteAllText("aktar.sh", "#!/bin/sh\ntouch calisti\n");
+        System.Diagnostics.Process.Start("chmod", "+x aktar.sh").WaitForExit();
+        Sql("update ayarlar set aktarimprogramyol=@p0 where id=1", Path.GetFullPath("yok.exe"));
+        Form1 form = AnaPencere();
+        string dialog = null;
+        Pencereler(() => Tikla(form, "button4"), ekran =>
+        {
+            dialog = ekran.GetType().Name;
+            ekran.Close();
+        });
+        Assert.Equal("Dosya (.exe) erişimi sağlanamadı. Konumun belirtiği dizinde .exe bulunamadı.", mesajlar[0]);
+        Assert.NotNull(dialog);
+        Assert.Equal(new[] { "" }, Satirlar("select aktarimprogramyol from ayarlar"));
+
+        form.aktarimprogramyol = Path.GetFullPath("aktar.sh");
+        Tikla(form, "button4");
+        for (int i = 0; i < 100 && !File.Exists("calisti"); i++)
+            System.Threading.Thread.Sleep(50);
+        Assert.True(File.Exists("calisti"));
+    }
 }
