@@ -115,16 +115,19 @@ namespace Personel_Giriş_Çıkış_Takibi
 
             DataTable hareketler = tablo(baglanti, "Select * from giriscikislar where personelid=@p0 order by id desc", personelid);
             bool acik = hareketler.Rows.Count > 0 && hareketler.Rows[0]["giristarih"].ToString() != "" && hareketler.Rows[0]["cikistarih"].ToString() == "";
+            // By device with two devices, else by code, else by order: an open movement makes an exit.
             bool giris = !acik;
             if (ikicihaz == "Checked" || giriscikiskodunagore == "Checked")
             {
-                string okunanid = ikicihaz == "Checked" ? cihazid : kod;
-                if (okunanid != (ikicihaz == "Checked" ? giriscihazid : giriskod) && okunanid != (ikicihaz == "Checked" ? cikiscihazid : cikiskod))
+                string okunan = ikicihaz == "Checked" ? cihazid : kod;
+                string girisdegeri = ikicihaz == "Checked" ? giriscihazid : giriskod;
+                string cikisdegeri = ikicihaz == "Checked" ? cikiscihazid : cikiskod;
+                if (okunan != girisdegeri && okunan != cikisdegeri)
                 {
                     hataliekle(hatalisayi, satir);
                     return;
                 }
-                giris = okunanid == (ikicihaz == "Checked" ? giriscihazid : giriskod);
+                giris = okunan == girisdegeri;
             }
 
             if (giris)

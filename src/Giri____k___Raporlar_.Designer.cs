@@ -18,8 +18,6 @@ namespace Personel_Giriş_Çıkış_Takibi
             this.label1 = new System.Windows.Forms.Label();
             this.personelsec = new System.Windows.Forms.ComboBox();
             this.duzenle = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
             this.hareketlistesi = new System.Windows.Forms.DataGridView();
             this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.personelid = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -55,20 +53,6 @@ namespace Personel_Giriş_Çıkış_Takibi
             this.duzenle.Size = new System.Drawing.Size(180, 25);
             this.duzenle.Text = "Seçili Hareketi Düzenle";
             this.duzenle.Click += new System.EventHandler(this.duzenle_Click);
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(520, 15);
-            this.label3.Name = "label3";
-            this.label3.Text = "Listelenen Hareket Sayısı :";
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(670, 15);
-            this.label2.Name = "label2";
-            this.label2.Text = "0";
             // 
             // hareketlistesi
             // 
@@ -159,8 +143,6 @@ namespace Personel_Giriş_Çıkış_Takibi
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(884, 497);
             this.Controls.Add(this.hareketlistesi);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label3);
             this.Controls.Add(this.duzenle);
             this.Controls.Add(this.personelsec);
             this.Controls.Add(this.label1);
@@ -178,8 +160,6 @@ namespace Personel_Giriş_Çıkış_Takibi
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox personelsec;
         private System.Windows.Forms.Button duzenle;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.DataGridView hareketlistesi;
         private System.Windows.Forms.DataGridViewTextBoxColumn id;
         private System.Windows.Forms.DataGridViewTextBoxColumn personelid;

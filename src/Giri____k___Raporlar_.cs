@@ -75,7 +75,6 @@ namespace Personel_Giriş_Çıkış_Takibi
                         dr["giristarih"].ToString(), dr["girissaat"].ToString(), dr["giriscihaz"].ToString(),
                         dr["cikistarih"].ToString(), dr["cikissaat"].ToString(), dr["cikiscihaz"].ToString());
                 }
-                label2.Text = hareketlistesi.Rows.Count.ToString();
             }
             catch (Exception x)
             {

@@ -66,6 +66,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 komut.Parameters.AddWithValue("@cihazkayitid", cihazkayitid.Text);
                 komut.Parameters.AddWithValue("@calismadurumu", calismadurumu.Text);
                 komut.Parameters.AddWithValue("@resim", resimadi);
+                // Only the edit form's update uses the record id.
                 komut.Parameters.AddWithValue("@kayitid", Form1.secilikart);
                 komut.ExecuteNonQuery();
                 baglanti.Close();
