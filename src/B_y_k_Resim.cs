@@ -17,9 +17,9 @@ namespace Personel_Giriş_Çıkış_Takibi
 
         private void Büyük_Resim_Load(object sender, EventArgs e)
         {
+            SqlCeConnection baglanti = new SqlCeConnection();
             try
             { 
-            SqlCeConnection baglanti = new SqlCeConnection();
             SqlCeCommand komut = new SqlCeCommand();
             baglanti.ConnectionString = "Data Source=veriler.sdf;Encrypt Database=True;Password=<password>;Persist Security Info=False;";
 
@@ -65,6 +65,11 @@ namespace Personel_Giriş_Çıkış_Takibi
                 MessageBox.Show(hata.ToString());
 
 
+            }
+            finally
+            {
+                // The connection opened above is closed whether or not the fill succeeded.
+                baglanti.Close();
             }
         }
     }

@@ -33,6 +33,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 // The table is named "personel" in the DataSet even though the data comes from
                 // ayarlar; it is read back by that name just below.
                 da.Fill(ds, "personel");
+                baglanti2.Close();
                 DataTable dt = new DataTable();
                 dt = ds.Tables["personel"];
                 // Id filtering means at most one row; if there is none, the fields stay unchanged
@@ -267,9 +268,8 @@ namespace Personel_Giriş_Çıkış_Takibi
                         saveFileDialog.Title = "Lütfen Log Kayıtlarının Tutulacağı .txt dosyasını seçin.";
                         saveFileDialog.RestoreDirectory = true;
                         saveFileDialog.CheckFileExists = false;
-                        saveFileDialog.ShowDialog();
-                        // If the dialog is cancelled FileName is empty, so an empty path gets
-                        // saved to the settings row.
+                        // A cancelled dialog keeps the stored path as it is.
+                        if (saveFileDialog.ShowDialog() != DialogResult.OK) return;
                         string yol = saveFileDialog.FileName;
                         try
                         {

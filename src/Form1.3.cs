@@ -33,6 +33,14 @@ namespace Personel_Giriş_Çıkış_Takibi
                 if (aktivasyonturu == "demo" | aktivasyonturu == "tamhatali") MessageBox.Show("Bu menü sadece tam sürüm için geçerlidir. Lütfen programınızı aktive ediniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                 {
+                    // Minutes to milliseconds, e.g. 5 gives 300000. An empty, non-numeric, zero or
+                    // too large interval is refused before anything is switched to running.
+                    int dakika;
+                    if (!int.TryParse(zaman.Text, out dakika) || dakika <= 0 || dakika > int.MaxValue / 60000)
+                    {
+                        MessageBox.Show("Lütfen geçerli bir aktarım süresi (dakika) giriniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
                     on.Visible = false;
                     off.Visible = true;
                     calis.Visible = true;
@@ -40,9 +48,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                     zaman.Enabled = false;
                     button4.Enabled = false;
                     btseciliolaniindir.Enabled = false;
-                    // Minutes to milliseconds, e.g. 5 gives 300000. Non-numeric text throws, and 0
-                    // or less is rejected by the timer.
-                    zamanlayici.Interval = Convert.ToInt32(zaman.Text) * 60000;//dk
+                    zamanlayici.Interval = dakika * 60000;//dk
                     zamanlayici.Start();
                 }
             }

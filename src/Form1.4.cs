@@ -90,6 +90,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                     DataSet AktKvm = new DataSet();
 
                     up.Fill(AktKvm, "personel");
+                    mConnection.Close();
 
                     DataTable DtBddkAltKvm = new DataTable();
                     DtBddkAltKvm = AktKvm.Tables["personel"];
@@ -113,9 +114,9 @@ namespace Personel_Giriş_Çıkış_Takibi
 
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.ToString());
                 }
             }
         }
@@ -139,6 +140,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 DataSet AktKvm = new DataSet();
 
                 up.Fill(AktKvm, "personel");
+                mConnection.Close();
 
                 DataTable DtBddkAltKvm = new DataTable();
                 DtBddkAltKvm = AktKvm.Tables["personel"];
@@ -162,9 +164,9 @@ namespace Personel_Giriş_Çıkış_Takibi
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.ToString());
             }
         }
 

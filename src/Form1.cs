@@ -402,6 +402,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 SqlCeDataAdapter da = new SqlCeDataAdapter(sorgu, baglanti);
                 System.Data.DataSet ds = new DataSet();
                 da.Fill(ds, "hamveriler");
+                baglanti.Close();
                 DataTable dt = new DataTable();
                 dt = ds.Tables["hamveriler"];
 

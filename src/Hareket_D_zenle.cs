@@ -42,7 +42,9 @@ namespace Personel_Giriş_Çıkış_Takibi
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.ToString());
+            }
 
             try
             {
@@ -87,7 +89,11 @@ namespace Personel_Giriş_Çıkış_Takibi
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                // Without its movement the form would save its defaults over it, so it closes.
+                MessageBox.Show(ex.ToString());
+                Close();
+            }
         }
 
         /// <summary>
@@ -102,6 +108,12 @@ namespace Personel_Giriş_Çıkış_Takibi
               }
             else
             {
+                // With neither half checked there is nothing to write.
+                if (giris.Checked == false && cikis.Checked == false)
+                {
+                    MessageBox.Show("Lütfen giriş ya da çıkış saatini seçiniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // Month and day are not zero-padded, so 7 March 2024 is stored as "2024-3-7".
                 string kayittarihi = tarih.Value.Year.ToString()+"-"+tarih.Value.Month.ToString()+"-"+tarih.Value.Day.ToString();
 

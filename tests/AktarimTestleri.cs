@@ -107,6 +107,13 @@ public class AktarimTestleri : Ortam
         File.WriteAllLines("log.txt", new[] { Satir("0001", "2024-03-07 08:00:00") });
         Form1 form = AnaPencere();
         Timer zamanlayici = Al<Timer>(form, "zamanlayici");
+        // An empty interval is refused and leaves the console stopped.
+        Al<TextBox>(form, "zaman").Text = "";
+        Pencereler(() => Tikla(form, "on"));
+        Assert.Single(mesajlar);
+        Assert.False(zamanlayici.Enabled);
+        Assert.True(Al<Button>(form, "btseciliolaniindir").Enabled);
+
         Al<TextBox>(form, "zaman").Text = "2";
 
         Tikla(form, "on");
@@ -137,7 +144,8 @@ public class AktarimTestleri : Ortam
         });
         Assert.Equal("Dosya (.exe) erişimi sağlanamadı. Konumun belirtiği dizinde .exe bulunamadı.", mesajlar[0]);
         Assert.NotNull(dialog);
-        Assert.Equal(new[] { "" }, Satirlar("select aktarimprogramyol from ayarlar"));
+        // The cancelled dialog keeps the stored path.
+        Assert.Equal(new[] { Path.GetFullPath("yok.exe") }, Satirlar("select aktarimprogramyol from ayarlar"));
 
         form.aktarimprogramyol = Path.GetFullPath("aktar.sh");
         Tikla(form, "button4");

@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Personel_Giriş_Çıkış_Takibi;
 using Xunit;
@@ -76,6 +78,16 @@ public class PersonelTestleri : Ortam
         Assert.Equal("1", Al<Label>(form, "label11").Text);
     }
 
+    // The handles this process holds on veriler.sdf.
+    private static int AcikVeriDosyalari()
+    {
+        return Directory.GetFiles("/proc/self/fd").Count(fd =>
+        {
+            StringBuilder hedef = new StringBuilder(4096);
+            return Mono.Unix.Native.Syscall.readlink(fd, hedef) > 0 && hedef.ToString().EndsWith("veriler.sdf");
+        });
+    }
+
     [Fact]
     public void Duzenleme_ekraninda_resim_buyutulur()
     {
@@ -99,6 +111,13 @@ public class PersonelTestleri : Ortam
             }
         });
         Assert.Equal(new Size(3, 2), boyut);
+
+        // The enlarged photo's window leaves no connection to the data file open.
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        int acik = AcikVeriDosyalari();
+        Pencereler(() => new Büyük_Resim().ShowDialog(), ekran => ekran.Close());
+        Assert.Equal(acik, AcikVeriDosyalari());
     }
 
     [Fact]

@@ -83,9 +83,12 @@ namespace System.Data.SqlServerCe
             get { return new SqlCeParameterCollection(komut.Parameters); }
         }
 
+        // Each run works on a copy that is disposed at once, so no prepared statement outlives it
+        // and closing the connection releases the file, as with SQL Server Compact.
         public int ExecuteNonQuery()
         {
-            return komut.ExecuteNonQuery();
+            using (SqliteCommand kopya = (SqliteCommand)komut.Clone())
+                return kopya.ExecuteNonQuery();
         }
     }
 
@@ -130,7 +133,8 @@ namespace System.Data.SqlServerCe
                 baglanti.Open();
             try
             {
-                return new SqliteDataAdapter(SelectCommand.komut).Fill(dataSet, srcTable);
+                using (SqliteCommand kopya = (SqliteCommand)SelectCommand.komut.Clone())
+                    return new SqliteDataAdapter(kopya).Fill(dataSet, srcTable);
             }
             finally
             {
