@@ -69,15 +69,13 @@ namespace Personel_Giriş_Çıkış_Takibi
         private void girissifre_KeyPress(object sender, KeyPressEventArgs e)
         {
             
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
 
 
                 try
                 {
                     SqlCeConnection mConnection = new SqlCeConnection();
-
-                    SqlCeCommand mCommand = new SqlCeCommand();
                     mConnection.ConnectionString = "Data Source=veriler.sdf;Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;";
                     if (mConnection.State == System.Data.ConnectionState.Closed)
                     {
@@ -85,19 +83,18 @@ namespace Personel_Giriş_Çıkış_Takibi
                     }
                     string select = "Select * from kullanici where id=1  ";
 
-                    SqlCeDataAdapter up = new SqlCeDataAdapter(select, mConnection);
+                    SqlCeDataAdapter da = new SqlCeDataAdapter(select, mConnection);
 
-                    DataSet AktKvm = new DataSet();
+                    DataSet ds = new DataSet();
 
-                    up.Fill(AktKvm, "personel");
+                    da.Fill(ds, "kullanici");
                     mConnection.Close();
 
-                    DataTable DtBddkAltKvm = new DataTable();
-                    DtBddkAltKvm = AktKvm.Tables["personel"];
+                    DataTable dt = ds.Tables["kullanici"];
                     string sifre = "";
-                    foreach (DataRow Dr in DtBddkAltKvm.Rows)
+                    foreach (DataRow dr in dt.Rows)
                     {
-                       sifre= Dr["sifre"].ToString();
+                       sifre= dr["sifre"].ToString();
 
                     }
                     if (girissifre.Text == sifre)
@@ -126,8 +123,6 @@ namespace Personel_Giriş_Çıkış_Takibi
             try
             {
                 SqlCeConnection mConnection = new SqlCeConnection();
-
-                SqlCeCommand mCommand = new SqlCeCommand();
                 mConnection.ConnectionString = "Data Source=veriler.sdf;Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;";
                 if (mConnection.State == System.Data.ConnectionState.Closed)
                 {
@@ -135,19 +130,18 @@ namespace Personel_Giriş_Çıkış_Takibi
                 }
                 string select = "Select * from kullanici where id=1  ";
 
-                SqlCeDataAdapter up = new SqlCeDataAdapter(select, mConnection);
+                SqlCeDataAdapter da = new SqlCeDataAdapter(select, mConnection);
 
-                DataSet AktKvm = new DataSet();
+                DataSet ds = new DataSet();
 
-                up.Fill(AktKvm, "personel");
+                da.Fill(ds, "kullanici");
                 mConnection.Close();
 
-                DataTable DtBddkAltKvm = new DataTable();
-                DtBddkAltKvm = AktKvm.Tables["personel"];
+                DataTable dt = ds.Tables["kullanici"];
                 string sifre = "";
-                foreach (DataRow Dr in DtBddkAltKvm.Rows)
+                foreach (DataRow dr in dt.Rows)
                 {
-                    sifre = Dr["sifre"].ToString();
+                    sifre = dr["sifre"].ToString();
 
                 }
                 if (girissifre.Text == sifre)
