@@ -21,21 +21,18 @@ namespace Personel_Giriş_Çıkış_Takibi
         {
             try
             {
-                SqlCeConnection baglanti2 = new SqlCeConnection();
-                baglanti2.ConnectionString = "Data Source=veriler.sdf;Encrypt Database=True;Password=DB_PASSWORD_PLACEHOLDER;Persist Security Info=False;";
-                if (baglanti2.State == ConnectionState.Closed)
+                SqlCeConnection baglanti = new SqlCeConnection();
+                baglanti.ConnectionString = "Data Source=veriler.sdf;Encrypt Database=True;Password=DB_PASSWORD_PLACEHOLDER;Persist Security Info=False;";
+                if (baglanti.State == ConnectionState.Closed)
                 {
-                    baglanti2.Open();
+                    baglanti.Open();
                 }
                 string sql = "Select * from ayarlar where id=1  ";
-                SqlCeDataAdapter da = new SqlCeDataAdapter(sql, baglanti2);
+                SqlCeDataAdapter da = new SqlCeDataAdapter(sql, baglanti);
                 DataSet ds = new DataSet();
-                // The table is named "personel" in the DataSet even though the data comes from
-                // ayarlar; it is read back by that name just below.
-                da.Fill(ds, "personel");
-                baglanti2.Close();
-                DataTable dt = new DataTable();
-                dt = ds.Tables["personel"];
+                da.Fill(ds, "ayarlar");
+                baglanti.Close();
+                DataTable dt = ds.Tables["ayarlar"];
                 // Id filtering means at most one row; if there is none, the fields stay unchanged
                 // but the text boxes below are still filled from them.
                 foreach (DataRow dr in dt.Rows)
@@ -141,8 +138,8 @@ namespace Personel_Giriş_Çıkış_Takibi
             else
             {
 
-                Yeni_Personel_Ekle ep = new Yeni_Personel_Ekle();
-                ep.ShowDialog();
+                Yeni_Personel_Ekle popyeni = new Yeni_Personel_Ekle();
+                popyeni.ShowDialog();
                 // The list is refreshed after the dialog closes so additions show up straight
                 // away.
                 ara();
@@ -162,8 +159,8 @@ namespace Personel_Giriş_Çıkış_Takibi
             }
             else
             {
-                Personel_Bilgileri_Düzeme_Ekranı pl = new Personel_Bilgileri_Düzeme_Ekranı();
-                pl.ShowDialog();
+                Personel_Bilgileri_Düzeme_Ekranı popduzelt = new Personel_Bilgileri_Düzeme_Ekranı();
+                popduzelt.ShowDialog();
                 ara();
             }
         }
@@ -264,13 +261,13 @@ namespace Personel_Giriş_Çıkış_Takibi
                     catch
                     {
                         MessageBox.Show("Dosya (.exe) erişimi sağlanamadı. Konumun belirtiği dizinde .exe bulunamadı.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        OpenFileDialog saveFileDialog = new OpenFileDialog();
-                        saveFileDialog.Title = "Lütfen Log Kayıtlarının Tutulacağı .txt dosyasını seçin.";
-                        saveFileDialog.RestoreDirectory = true;
-                        saveFileDialog.CheckFileExists = false;
+                        OpenFileDialog dosyasec = new OpenFileDialog();
+                        dosyasec.Title = "Lütfen Log Kayıtlarının Tutulacağı .txt dosyasını seçin.";
+                        dosyasec.RestoreDirectory = true;
+                        dosyasec.CheckFileExists = false;
                         // A cancelled dialog keeps the stored path as it is.
-                        if (saveFileDialog.ShowDialog() != DialogResult.OK) return;
-                        string yol = saveFileDialog.FileName;
+                        if (dosyasec.ShowDialog() != DialogResult.OK) return;
+                        string yol = dosyasec.FileName;
                         try
                         {
                             SqlCeConnection baglanti = new SqlCeConnection();
