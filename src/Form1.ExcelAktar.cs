@@ -268,22 +268,21 @@ namespace Personel_Giriş_Çıkış_Takibi
                 hucre.Interior.Color = System.Drawing.Color.YellowGreen;
 
                 System.Data.SqlServerCe.SqlCeConnection baglanti = new System.Data.SqlServerCe.SqlCeConnection();
-                System.Data.SqlServerCe.SqlCeCommand komut2 = new System.Data.SqlServerCe.SqlCeCommand();
+                System.Data.SqlServerCe.SqlCeCommand komut = new System.Data.SqlServerCe.SqlCeCommand();
                 baglanti.ConnectionString = @"Data Source=veriler.sdf;Encrypt Database=True;Password=<db-password>;Persist Security Info=False;";
                 if (baglanti.State == System.Data.ConnectionState.Closed)
                     baglanti.Open();  
 
                 for (int i = 2; i < kartlistesi.RowCount + 2; i++)
                 {
-                    komut2.Connection = baglanti;
-                    komut2.CommandText = "Select * from personel where kayitid=@kayitid";
-                    komut2.Parameters.Clear();
-                    komut2.Parameters.AddWithValue("@kayitid", kartlistesi.Rows[i - 2].Cells[0].Value);
-                    System.Data.SqlServerCe.SqlCeDataAdapter adapter = new System.Data.SqlServerCe.SqlCeDataAdapter(komut2);
+                    komut.Connection = baglanti;
+                    komut.CommandText = "Select * from personel where kayitid=@kayitid";
+                    komut.Parameters.Clear();
+                    komut.Parameters.AddWithValue("@kayitid", kartlistesi.Rows[i - 2].Cells[0].Value);
+                    System.Data.SqlServerCe.SqlCeDataAdapter adapter = new System.Data.SqlServerCe.SqlCeDataAdapter(komut);
                     System.Data.DataSet dset = new System.Data.DataSet();
-                    adapter.Fill(dset, "kullanici");
-                    System.Data.DataTable dt = new System.Data.DataTable();
-                    dt = dset.Tables["kullanici"];
+                    adapter.Fill(dset, "personel");
+                    System.Data.DataTable dt = dset.Tables["personel"];
 
                     string personel = "", tc = "", dogumyeri = "", dogumtarihi = "", cinsiyet = "", askerlikdurumu = "Seçiniz", cihazkayitid = "", sicilno = "", departman = "", gorevi = "", maasi = "", isegiristarihi = "", istencikistarihi = "", calismadurumu = "", istencikisnedeni = "", serino = "", babaadi = "", anaadi = "", medenihali = "Seçiniz", dini = "", kangrubu = "", kayitliolduguil = "", kayitliolduguilce = "", mahallekoy = "", ciltno = "", ailesirano = "", sirano = "", verildigiyer = "", verilisnedeni = "", kayitno = "", verilistarihi = "", oncekisoyadi = "", sabittel = "", fax = "", gsm1 = "", gsm2 = "", mailadresi = "", ikametadresi = "", yakinadsoyad = "", yakinsabittel = "", yakinfax = "", yakingsm1 = "", yakingsm2 = "", yakinikametadresi = "", teciltarihi = "", egitimdurumu = "", mezunoldugubolum = "", yabancidil = "", uzmanlikalanlari = "", sskno = "", ulusalkimlikno = "", vergikimlikno = "", cocuksayisi = "", hastaliklari = "", alerjileri = "", ilgialanlari = "", ehliyetno = "", ehliyetverilistarihi = "", ehliyetsinifi = "", protez = "", personelhakkinda = "", iletisimadresi = "", yakiniletisimadresi = "";
 
