@@ -28,17 +28,15 @@ namespace Personel_Giriş_Çıkış_Takibi
             {
                 baglanti.Open();
             }
-            string a = ("Select * from personel" + " where kayitid=@kayitid" + "  order by kayitid desc");
+            string sorgu = "Select * from personel where kayitid=@kayitid  order by kayitid desc";
             komut.Connection = baglanti;
-            komut.CommandText = a;
+            komut.CommandText = sorgu;
             // The selected record id is bound as a parameter, not concatenated into the query.
             komut.Parameters.AddWithValue("@kayitid", Form1.secilikart);
             SqlCeDataAdapter adap = new SqlCeDataAdapter(komut);
             DataSet dts = new DataSet();
             adap.Fill(dts, "personel");
-            DataTable dt;
-            dt = new DataTable();
-            dt = dts.Tables["personel"];
+            DataTable dt = dts.Tables["personel"];
             
 
 

@@ -389,13 +389,11 @@ namespace Personel_Giriş_Çıkış_Takibi
             try
             {
                 SqlCeConnection baglanti = new SqlCeConnection();
-                SqlCeCommand comm = new SqlCeCommand();
                 baglanti.ConnectionString = @"Data Source=veriler.sdf;Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;";
                 if (baglanti.State == ConnectionState.Closed)
                 {
                     baglanti.Open();
                 }
-                comm.Connection = baglanti;
                 // Rows are sorted newest first, so row 0 holds the most recent raw record and its
                 // date is shown.
                 string sorgu = "Select * from hamveriler order by id desc ";
@@ -403,8 +401,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 System.Data.DataSet ds = new DataSet();
                 da.Fill(ds, "hamveriler");
                 baglanti.Close();
-                DataTable dt = new DataTable();
-                dt = ds.Tables["hamveriler"];
+                DataTable dt = ds.Tables["hamveriler"];
 
                 if (dt.Rows.Count > 0)
                 {
@@ -474,7 +471,7 @@ namespace Personel_Giriş_Çıkış_Takibi
             try
             {
 
-            SqlCeConnection mcd = new SqlCeConnection(@"Data Source=veriler.sdf;Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;" + ";" + "Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;");
+            SqlCeConnection baglanti = new SqlCeConnection(@"Data Source=veriler.sdf;Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;" + ";" + "Encrypt Database=True;Password=YOUR_DB_PASSWORD;Persist Security Info=False;");
             string sorgu = "";
             string arananlar = "";
             // If more than one box were checked, the last assignment would win, giving TÜM
@@ -567,7 +564,7 @@ namespace Personel_Giriş_Çıkış_Takibi
 
 
               
-                SqlCeDataAdapter da = new SqlCeDataAdapter(sorgu, mcd);
+                SqlCeDataAdapter da = new SqlCeDataAdapter(sorgu, baglanti);
                 // Only the filtered queries contain the placeholder. Adding the parameter to the
                 // unfiltered query too would leave it unused.
                 if (sorgu.Contains("@arama"))
@@ -579,8 +576,7 @@ namespace Personel_Giriş_Çıkış_Takibi
                 DataSet ds = new DataSet();
                 da.Fill(ds, "personel");
 
-                DataTable islemler = new DataTable();
-                islemler = ds.Tables["personel"];
+                DataTable islemler = ds.Tables["personel"];
                 // The grid is cleared before filling, so repeated searches replace the rows rather
                 // than append to them.
                 kartlistesi.Rows.Clear();

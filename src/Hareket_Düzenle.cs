@@ -23,17 +23,14 @@ namespace Personel_Giriş_Çıkış_Takibi
             {
                 SqlCeConnection baglanti = new SqlCeConnection("Data Source=veriler.sdf;Encrypt Database=True;Password=<db-password>;Persist Security Info=False;");
 
-                string SQLstr = "";
-
                 // Rows come newest id first and every pass overwrites Text, so each door box ends
                 // on the door with the lowest id until the record's own doors replace it below.
-                SQLstr = "Select * from kapilar  order by id desc";
-                SqlCeDataAdapter Adpstok = new SqlCeDataAdapter(SQLstr, baglanti);
-                DataSet Dstok = new DataSet();
-                Adpstok.Fill(Dstok, "personel");
-                DataTable Tstok = new DataTable();
-                Tstok = Dstok.Tables["personel"];
-                foreach (DataRow w in Tstok.Rows)
+                string SQLstr = "Select * from kapilar  order by id desc";
+                SqlCeDataAdapter da = new SqlCeDataAdapter(SQLstr, baglanti);
+                DataSet ds = new DataSet();
+                da.Fill(ds, "kapilar");
+                DataTable dt = ds.Tables["kapilar"];
+                foreach (DataRow w in dt.Rows)
                 {
                     giriskapi.Items.Add(w["baslik"].ToString());
                     cikiskapi.Items.Add(w["baslik"].ToString());
@@ -50,17 +47,14 @@ namespace Personel_Giriş_Çıkış_Takibi
             {
                 SqlCeConnection baglanti = new SqlCeConnection("Data Source=veriler.sdf;Encrypt Database=True;Password=<db-password>;Persist Security Info=False;");
 
-                string SQLstr = "";
-
-                SQLstr = "Select * from giriscikislar where id=@id";
-                SqlCeDataAdapter Adpstok = new SqlCeDataAdapter(SQLstr, baglanti);
+                string SQLstr = "Select * from giriscikislar where id=@id";
+                SqlCeDataAdapter da = new SqlCeDataAdapter(SQLstr, baglanti);
                 // The record id comes from the movement selected on the reports form.
-                Adpstok.SelectCommand.Parameters.AddWithValue("@id", Giriş_Çıkış_Raporları.secilihareket);
-                DataSet Dstok = new DataSet();
-                Adpstok.Fill(Dstok, "giriscikislar");
-                DataTable Tstok = new DataTable();
-                Tstok = Dstok.Tables["giriscikislar"];
-                foreach (DataRow w in Tstok.Rows)
+                da.SelectCommand.Parameters.AddWithValue("@id", Giriş_Çıkış_Raporları.secilihareket);
+                DataSet ds = new DataSet();
+                da.Fill(ds, "giriscikislar");
+                DataTable dt = ds.Tables["giriscikislar"];
+                foreach (DataRow w in dt.Rows)
                 {
                     // An empty entry date marks an exit-only movement: the entry box is unchecked
                     // and the date is taken from the exit. An empty exit date does the reverse,
