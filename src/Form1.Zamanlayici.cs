@@ -27,8 +27,8 @@ namespace Personel_Giriş_Çıkış_Takibi
         /// </summary>
         private void on_Click(object sender, EventArgs e)
         {
-            // Non-short-circuit OR; proceeds when logged in or the password system is off.
-            if (girisdurumu != "" | sifrelisistem != "Checked")
+            // Proceeds when logged in or the password system is off.
+            if (girisdurumu != "" || sifrelisistem != "Checked")
             {
                 if (aktivasyonturu == "demo" | aktivasyonturu == "tamhatali") MessageBox.Show("Bu menü sadece tam sürüm için geçerlidir. Lütfen programınızı aktive ediniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
@@ -59,7 +59,7 @@ namespace Personel_Giriş_Çıkış_Takibi
         /// </summary>
         private void off_Click(object sender, EventArgs e)
         {
-            if (girisdurumu != "" | sifrelisistem != "Checked")
+            if (girisdurumu != "" || sifrelisistem != "Checked")
             {
                 if (aktivasyonturu == "demo" | aktivasyonturu == "tamhatali") MessageBox.Show("Bu menü sadece tam sürüm için geçerlidir. Lütfen programınızı aktive ediniz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
